@@ -1,0 +1,5 @@
+namespace AmlClient.Shared.Models.Brreg.Signature;
+public class CombinationStatusModel
+{
+    public string Code { get; set; }
+}

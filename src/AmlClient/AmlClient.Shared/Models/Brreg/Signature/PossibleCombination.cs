@@ -1,0 +1,5 @@
+namespace AmlClient.Shared.Models.Brreg.Signature;
+public class PossibleCombination
+{
+    public List<PersonRoleCombinationModel> PersonRoleCombinations { get; set; }
+}

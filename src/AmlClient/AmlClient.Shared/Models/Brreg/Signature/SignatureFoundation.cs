@@ -1,0 +1,6 @@
+namespace AmlClient.Shared.Models.Brreg.Signature;
+public class SignatureFoundationModel
+{
+    public string Code { get; set; }
+    public List<SignatureProkuraTextModel> SignatureProkuraRoles { get; set; }
+}

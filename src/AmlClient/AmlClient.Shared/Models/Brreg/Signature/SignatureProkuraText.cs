@@ -1,0 +1,5 @@
+namespace AmlClient.Shared.Models.Brreg.Signature;
+public class SignatureProkuraTextModel
+{
+    public string SignatureProkuraText { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace AmlClient.Shared.Models.Brreg.Signature;
+public class SignatureRolesModel
+{
+    public string OrgNumber { get; set; }
+    public SignatureModel Signatures { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace OnboardingClient.Shared.Models;
+
+public class CityModel
+{
+    public string Name { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace OnboardingClient.Shared.Models;
+
+public class OnboardingStatusModel
+{
+    public bool IsExistingCustomerOrTempCustomer { get; set; }
+}
