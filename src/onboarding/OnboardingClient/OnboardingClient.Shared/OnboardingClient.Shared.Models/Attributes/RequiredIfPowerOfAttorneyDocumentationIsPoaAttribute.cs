@@ -1,0 +1,20 @@
+using OnboardingClient.Shared.Models.Company.Enums;
+using System.ComponentModel.DataAnnotations;
+
+namespace OnboardingClient.Shared.Attributes;
+
+[AttributeUsage(AttributeTargets.Property)]
+public sealed class RequiredIfPowerOfAttorneyDocumentationIsPoaAttribute : RequiredIfAttribute
+{
+    private string PropertyName { get; set; }
+
+    public RequiredIfPowerOfAttorneyDocumentationIsPoaAttribute(string propertyName)
+    {
+        PropertyName = propertyName;
+    }
+
+    protected override bool IsRequired(ValidationContext context)
+    {
+        return GetPropertyValue(context, PropertyName) is PowerOfAttorneyDocumentation.Poa;
+    }
+}

@@ -1,0 +1,6 @@
+namespace OnboardingClient.Shared.Models.Company.Enums;
+
+public enum NatureOfBusinesses
+{
+    Other
+}

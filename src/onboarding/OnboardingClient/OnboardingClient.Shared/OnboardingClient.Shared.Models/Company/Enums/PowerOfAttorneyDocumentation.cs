@@ -1,0 +1,7 @@
+namespace OnboardingClient.Shared.Models.Company.Enums;
+
+public enum PowerOfAttorneyDocumentation
+{
+    Poa,
+    Other
+}

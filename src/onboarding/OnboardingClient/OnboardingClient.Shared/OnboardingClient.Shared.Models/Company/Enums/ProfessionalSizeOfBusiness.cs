@@ -1,0 +1,5 @@
+namespace OnboardingClient.Shared.Models.Company.Enums;
+
+public enum ProfessionalSizeOfBusiness
+{
+}
