@@ -57,6 +57,21 @@ public class ValidationTests
     }
 
     [Fact]
+    public void Required_BirthDateOrOwnershipNotEntered_Fails()
+    {
+        var info = CompanyInfo();
+        info.CeoBirthdate = default;
+        var owner = BeneficialOwner();
+        owner.BirthDate = default;
+        owner.PercentageOfOwnership = default;
+
+        Assert.Equal(new[] { "Fødselsdato mangler" }, ErrorsOn(info, nameof(CompanyInfoModel.CeoBirthdate)));
+        Assert.Equal(new[] { "Fødselsdato mangler" }, ErrorsOn(new Ceo { Firstname = "Kari", Lastname = "Nordmann" }, nameof(Ceo.Birthdate)));
+        Assert.Equal(new[] { "Fødselsdato mangler" }, ErrorsOn(owner, nameof(CompanyBeneficialOwner.BirthDate)));
+        Assert.Equal(new[] { "Andel eierskap mangler" }, ErrorsOn(owner, nameof(CompanyBeneficialOwner.PercentageOfOwnership)));
+    }
+
+    [Fact]
     public void RequiredOneOfTwoTrue_NeedsIdentityNumberOrTin()
     {
         var neither = BeneficialOwner();

@@ -11,5 +11,5 @@ public class Ceo
     [Required(ErrorMessage ="Fødselsdato mangler")]
     [DataType(DataType.Date)]
     [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy}", ApplyFormatInEditMode = true)]
-    public DateTime Birthdate { get; set; }
+    public DateTime? Birthdate { get; set; }
 }

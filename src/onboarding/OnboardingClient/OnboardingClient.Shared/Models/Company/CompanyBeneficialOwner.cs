@@ -12,7 +12,7 @@ public class CompanyBeneficialOwner
     public string NorwegianIdentityNumber { get; set; }
 
     [Required(ErrorMessage = "Fødselsdato mangler")]
-    public DateTime BirthDate { get; set; }
+    public DateTime? BirthDate { get; set; }
     public string TaxpayerIdentificationNumber { get; set; }
 
     [Required(ErrorMessage ="Fornavn mangler")]
@@ -45,5 +45,5 @@ public class CompanyBeneficialOwner
     
     [Required(ErrorMessage = "Andel eierskap mangler")]
     [Range(0,100,ErrorMessage = "Må være mellom 0 og 100")]
-    public double PercentageOfOwnership { get; set; }
+    public double? PercentageOfOwnership { get; set; }
 }

@@ -49,7 +49,7 @@ public class CompanyInfoModel
     [Required(ErrorMessage = "Fødselsdato mangler")]
     [DataType(DataType.Date)]
     [DisplayFormat(DataFormatString = "{0:dd/MM/yyyy}", ApplyFormatInEditMode = true)]
-    public DateTime CeoBirthdate { get; set; }
+    public DateTime? CeoBirthdate { get; set; }
 
     [Required(ErrorMessage = "Land mangler")]
     public string AddressCountry { get; set; } = "NOR";
