@@ -22,11 +22,7 @@ public sealed class AgeValidatorIfTrueAttribute : ValidationAttribute
 
         if (isTrue)
         {
-            var now = DateTime.Now;
-            var propVal = (DateTime) value;
-
-
-            var age = now.Subtract(propVal).TotalDays;
+            var age = DateTime.Now.Subtract((DateTime) value).TotalDays;
             if (age > 365 * 125)
             {
                 return new ValidationResult(ErrorMessage, new[] { context.MemberName });

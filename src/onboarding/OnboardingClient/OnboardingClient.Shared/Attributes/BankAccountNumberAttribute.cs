@@ -8,9 +8,6 @@ public sealed class BankAccountNumberAttribute : ValidationAttribute
 {
     protected override ValidationResult IsValid(object? value, ValidationContext context)
     {
-        var instance = context.ObjectInstance;
-        var type = instance.GetType();
-
         if(AccountNumberHelper.IsValid(value?.ToString()) == false)
         {
             return new ValidationResult(ErrorMessage, new[] { context.MemberName });

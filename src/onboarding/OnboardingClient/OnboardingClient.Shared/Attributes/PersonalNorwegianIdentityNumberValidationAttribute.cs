@@ -1,7 +1,6 @@
 using Norne.Tools.NorwegianIdentityNumber;
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Numerics;
 
 namespace OnboardingClient.Shared.Attributes
 {
